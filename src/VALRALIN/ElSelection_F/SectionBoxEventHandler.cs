@@ -6,8 +6,7 @@ namespace IxraTro.VALRALIN.ElSelection_F
     {
         public void Execute(UIApplication app)
         {
-            ThreeDSB d = new ThreeDSB();
-            d.Execute(app);
+            new ThreeDSB().Execute(app);
         }
 
         public string GetName()
